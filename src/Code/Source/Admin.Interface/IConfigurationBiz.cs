@@ -1,0 +1,7 @@
+namespace PELDEBEX.ServerCluster.Admin.Interface
+{
+    public interface IConfigurationBiz
+    {
+        string SmtpEmail { get; }
+    }
+}

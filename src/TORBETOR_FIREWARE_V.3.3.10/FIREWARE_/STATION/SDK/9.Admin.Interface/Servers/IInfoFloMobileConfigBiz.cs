@@ -1,0 +1,11 @@
+using PELDEBEX.ServerCluster.Module;
+
+namespace PELDEBEX.ServerCluster.Admin.Interface.Servers
+{
+    public interface IInfoFloMobileConfigBiz
+    {
+        WordPressAccount Get();
+
+        void SaveOrUpdate(WordPressAccount account);
+    }
+}

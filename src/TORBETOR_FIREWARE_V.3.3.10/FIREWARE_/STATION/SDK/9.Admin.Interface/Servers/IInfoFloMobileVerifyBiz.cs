@@ -1,0 +1,9 @@
+using PELDEBEX.ServerCluster.Module;
+
+namespace PELDEBEX.ServerCluster.Admin.Interface.Servers
+{
+    public interface IInfoFloMobileVerifyBiz
+    {
+        VerifyResponse VerifyAll(WordPressConfig wordPressConfig);
+    }
+}

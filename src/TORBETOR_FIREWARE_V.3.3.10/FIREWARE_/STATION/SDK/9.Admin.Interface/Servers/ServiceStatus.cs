@@ -1,0 +1,14 @@
+namespace PELDEBEX.ServerCluster.Admin.Interface.Servers
+{
+    public enum ServiceStatus
+    {
+        Unknown,
+        Stopped,
+        StartPending,
+        StopPending,
+        Running,
+        ContinuePending,
+        PausePending,
+        Paused
+    }
+}
