@@ -51,7 +51,7 @@ namespace PELDEBEX.ServerCluster.Admin.Interface.Utilities
 
 			if( sb.Length > 0 )
 			{
-				sb.Remove(sb.Length - 1, 0);
+				sb.Length = sb.ToString().TrimEnd(',', ' ').Length;
 			}
 			// Make sure output string is no length zero.
 			if( sb.Length == 0 )

@@ -5,6 +5,7 @@ using PELDEBEX.ServerCluster.Depot;
 
 namespace PELDEBEX.ServerCluster.Admin.Interface.DepotManagement 
 {
+	using Depot = PELDEBEX.ServerCluster.Depot.Depot;
 	public interface IDepotBiz
 	{
 		ProgressInfo ProgressInformation { get; }

@@ -5,7 +5,7 @@ namespace PELDEBEX.ServerCluster.Admin.Interface.Servers
 {
     public interface IIndexStatusBiz
     {
-        IList<IndexStatus> LoadAll();
+        IList<PELDEBEX.ServerCluster.Admin.Interface.IndexStatus> LoadAll();
 
         DataTable LoadAllDataTable();
     }

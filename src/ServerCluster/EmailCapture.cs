@@ -1,0 +1,21 @@
+// Types of the PELDEBEX ServerCluster's other assemblies that the admin contracts name,
+// declared here with only the members that this library uses.
+
+namespace PELDEBEX.ServerCluster.Email.Capture
+{
+	public class Account
+	{
+	}
+
+	public class Folder
+	{
+	}
+
+	public class AccountServer
+	{
+	}
+
+	public class AccountServerTemplate
+	{
+	}
+}

@@ -1,0 +1,13 @@
+// Types of the PELDEBEX ServerCluster's other assemblies that the admin contracts name,
+// declared here with only the members that this library uses.
+
+namespace PELDEBEX.ServerCluster.Rip.PrintManager
+{
+	public class Extension
+	{
+	}
+
+	public class Worker
+	{
+	}
+}
