@@ -66,6 +66,7 @@ namespace PELDEBEX.ServerCluster.Admin.Interface.Tests
 			Assert.Equal(typeof(IList<PELDEBEX.ServerCluster.Admin.Interface.IndexStatus>), typeof(IIndexStatusBiz).GetMethod("LoadAll").ReturnType);
 			Assert.Equal(25, new PELDEBEX.ServerCluster.Admin.Interface.IndexStatus { Indexed = 50, Total = 200 }.Percentage);
 			Assert.Equal(0, new PELDEBEX.ServerCluster.Admin.Interface.IndexStatus { Indexed = 5, Total = 0 }.Percentage);
+			Assert.Equal(0, new PELDEBEX.ServerCluster.Admin.Interface.Servers.IndexStatus { Indexed = 0, Total = 0 }.Percentage);
 		}
 
 		[Fact]

@@ -26,7 +26,7 @@ namespace PELDEBEX.ServerCluster.Admin.Interface.Servers
 		}
 		public int Percentage
 		{
-			get { return Indexed * 100 / Total; }
+			get { return Total == 0 ? 0 : Indexed * 100 / Total; }
 		}
 	}
 }
