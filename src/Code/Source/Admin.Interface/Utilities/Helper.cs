@@ -55,7 +55,7 @@ namespace PELDEBEX.ServerCluster.Admin.Interface.Utilities
 				{
 					if( prop.PropertyType.IsEnum )
 					{
-						row[prop.Name] = Convert.ChangeType(prop.GetValue(value, null), prop.PropertyType)?.ToString();
+						row[prop.Name] = prop.GetValue(value, null)?.ToString();
 					}
 					else if( prop.PropertyType.IsPrimitive || prop.PropertyType == typeof(Guid) )
 					{
